@@ -1,0 +1,52 @@
+// Stand-in for CommunityToolkit.Labs.WinUI.SettingsCard (its package is not served here): a button that shows a
+// header and a description beside its content, and raises Click only when IsClickEnabled is set.
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+
+namespace CommunityToolkit.Labs.WinUI
+{
+    /// <summary>
+    /// A settings row: header, description, and a control as its content.
+    /// </summary>
+    public partial class SettingsCard : Button
+    {
+        public static readonly DependencyProperty HeaderProperty =
+            DependencyProperty.Register(nameof(Header), typeof(object), typeof(SettingsCard), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty DescriptionProperty =
+            DependencyProperty.Register(nameof(Description), typeof(object), typeof(SettingsCard), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty IsClickEnabledProperty =
+            DependencyProperty.Register(nameof(IsClickEnabled), typeof(bool), typeof(SettingsCard), new PropertyMetadata(false));
+
+        public object Header
+        {
+            get => GetValue(HeaderProperty);
+            set => SetValue(HeaderProperty, value);
+        }
+
+        public object Description
+        {
+            get => GetValue(DescriptionProperty);
+            set => SetValue(DescriptionProperty, value);
+        }
+
+        public bool IsClickEnabled
+        {
+            get => (bool)GetValue(IsClickEnabledProperty);
+            set => SetValue(IsClickEnabledProperty, value);
+        }
+
+        public SettingsCard()
+            => base.Click += (sender, e) =>
+            {
+                if (IsClickEnabled)
+                    Click?.Invoke(this, e);
+            };
+
+        /// <summary>
+        /// Raised when the card is clicked while <see cref="IsClickEnabled"/> is set.
+        /// </summary>
+        public new event RoutedEventHandler Click;
+    }
+}
