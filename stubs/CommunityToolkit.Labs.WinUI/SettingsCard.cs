@@ -37,12 +37,31 @@ namespace CommunityToolkit.Labs.WinUI
             set => SetValue(IsClickEnabledProperty, value);
         }
 
+        private const string TemplateXaml = @"
+<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation' xmlns:labs='using:CommunityToolkit.Labs.WinUI' TargetType='labs:SettingsCard'>
+    <Grid Padding='16' ColumnSpacing='12' CornerRadius='4' Background='{ThemeResource CardBackgroundFillColorDefaultBrush}'>
+        <Grid.ColumnDefinitions>
+            <ColumnDefinition Width='*' />
+            <ColumnDefinition Width='Auto' />
+        </Grid.ColumnDefinitions>
+        <StackPanel VerticalAlignment='Center'>
+            <ContentPresenter Content='{TemplateBinding Header}' />
+            <ContentPresenter Content='{TemplateBinding Description}' Foreground='{ThemeResource TextFillColorSecondaryBrush}' />
+        </StackPanel>
+        <ContentPresenter Grid.Column='1' VerticalAlignment='Center' Content='{TemplateBinding Content}' />
+    </Grid>
+</ControlTemplate>";
+
         public SettingsCard()
-            => base.Click += (sender, e) =>
+        {
+            HorizontalAlignment = HorizontalAlignment.Stretch;
+            Template = (ControlTemplate)Microsoft.UI.Xaml.Markup.XamlReader.Load(TemplateXaml);
+            base.Click += (sender, e) =>
             {
                 if (IsClickEnabled)
                     Click?.Invoke(this, e);
             };
+        }
 
         /// <summary>
         /// Raised when the card is clicked while <see cref="IsClickEnabled"/> is set.

@@ -2,10 +2,12 @@ using System.Threading.Tasks;
 using CleanReader.App.Pages;
 using CleanReader.App.Controls;
 using CleanReader.Locator.Lib;
+using CleanReader.Models.App;
 using CleanReader.Models.DataBase;
 using CleanReader.Models.Resources;
 using CleanReader.Services.Novel;
 using CleanReader.Toolkit.Interfaces;
+using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
 using Xunit;
 
@@ -54,6 +56,20 @@ namespace CleanReader.Tests
 
             Assert.Equal(ContentDialogResult.Primary, await confirmed);
             Assert.Equal(ContentDialogResult.None, await cancelled);
+        }
+    
+        [Fact]
+        public void OpenSettingsLinkShowsTheSettingsPage()
+        {
+            UiTest.Start();
+            var panel = UiTest.Bind(new FileSystemErrorPanel());
+            var shell = new ShellPage();
+
+            new HyperlinkButtonAutomationPeer(UiTest.Find<HyperlinkButton>(panel, "OpenSettingButton")).Invoke();
+            shell.ShowPage(UiTest.AppToolkit.Page.Value);
+
+            Assert.Equal(AppPage.Settings, UiTest.AppToolkit.Page);
+            Assert.IsType<SettingsPage>(UiTest.Find<Frame>(shell, "MainFrame").Content);
         }
     }
 }

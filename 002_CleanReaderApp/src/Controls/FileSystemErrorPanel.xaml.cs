@@ -1,3 +1,6 @@
+using CleanReader.Locator.Lib;
+using CleanReader.Models.App;
+using CleanReader.Toolkit.Interfaces;
 using Microsoft.UI.Xaml.Controls;
 
 namespace CleanReader.App.Controls
@@ -16,5 +19,8 @@ namespace CleanReader.App.Controls
             // localized texts on load.
             InitializeComponent();
         }
+
+        private void OnOpenSettingButtonClick(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
+            => ServiceLocator.Instance.GetService<IAppToolkit>().ShowPage(AppPage.Settings);
     }
 }

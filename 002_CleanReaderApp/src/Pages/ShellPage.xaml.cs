@@ -34,19 +34,14 @@ namespace CleanReader.App.Pages
         public void ShowPage(AppPage page)
         {
             NavView.IsPaneVisible = page != AppPage.Reader;
-            switch (page)
+            if (page == AppPage.Reader)
             {
-                case AppPage.Reader:
-                    MainFrame.Navigate(typeof(ReaderPage));
-                    break;
-                case AppPage.Settings:
-                    NavView.SelectedItem = NavView.SettingsItem;
-                    break;
-                default:
-                    NavView.SelectedItem = page == AppPage.Explore ? ExploreItem : ShelfItem;
-                    Navigate(NavView.SelectedItem);
-                    break;
+                MainFrame.Navigate(typeof(ReaderPage));
+                return;
             }
+
+            NavView.SelectedItem = page == AppPage.Settings ? NavView.SettingsItem : page == AppPage.Explore ? ExploreItem : ShelfItem;
+            Navigate(NavView.SelectedItem);
         }
 
         /// <summary>
