@@ -168,7 +168,7 @@ namespace CleanReader.ViewModels.Desktop
                     OnlineSearchBooks.Add(new OnlineBookViewModel(book, source));
                 IsOnlineSearchEmptyShown = books.Count == 0;
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException)
             {
                 ExceptionMessage = e.Message;
                 IsShowException = true;

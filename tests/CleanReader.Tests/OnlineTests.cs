@@ -138,6 +138,14 @@ namespace CleanReader.Tests
             Assert.Equal("Island of Bells", book.Title);
             Assert.Equal(3, Database.GetChapters(book.Id).Count);
             Assert.Equal($"In the morning Jo climbed the bell tower.{Environment.NewLine}There was nobody there, only a gull.", Database.GetChapters(book.Id)[2].Content);
+
+            // An address setting without its scheme is shown as an error, not thrown.
+            site.OpenLibrary(site.Url.Replace("http://", string.Empty));
+            await Library.ShowOnlineSearchDialogCommand.Execute();
+            await Library.OnlineSearchCommand.Execute("bells");
+            Assert.True(Library.IsShowException);
+            Assert.False(string.IsNullOrEmpty(Library.ExceptionMessage));
+            Assert.False(Library.IsOnlineSearching);
         }
 
         [Fact]
