@@ -118,7 +118,11 @@ namespace CleanReader.ViewModels.Desktop
 
             var isFirst = page == 1;
             if (isFirst)
+            {
                 Books.Clear();
+                _page = 0;
+            }
+
             IsShowError = false;
             IsFirstLoading = isFirst;
             IsPagerLoading = !isFirst;

@@ -148,7 +148,7 @@ namespace CleanReader.ViewModels.Desktop
         }
 
         /// <summary>
-        /// Runs a library operation; a file-system error marks the library as out of reach and is thrown on.
+        /// Runs a library operation; a file-system error marks the library as out of reach and is shown.
         /// </summary>
         internal void RunOnLibrary(Action action)
         {
@@ -159,7 +159,8 @@ namespace CleanReader.ViewModels.Desktop
             catch (Exception e) when (IsFileSystemError(e))
             {
                 IsFileSystemLimited = true;
-                throw;
+                ExceptionMessage = e.Message;
+                IsShowException = true;
             }
         }
 
