@@ -38,13 +38,20 @@ namespace CleanReader.ViewModels.Desktop
         }
 
         /// <summary>
-        /// The reader shows two columns when its area is at least this wide. Saved when it changes.
+        /// The reader shows two columns when its area is at least this wide. Saved when it changes; a cleared box's NaN
+        /// is not a width and keeps the last one.
         /// </summary>
         public double SpreadMinWidth
         {
             get => _spreadMinWidth;
             set
             {
+                if (double.IsNaN(value))
+                {
+                    this.RaisePropertyChanged();
+                    return;
+                }
+
                 this.RaiseAndSetIfChanged(ref _spreadMinWidth, value);
                 Services.Settings.WriteLocalSetting(SettingNames.SpreadMinWidth, value);
             }

@@ -98,7 +98,17 @@ namespace CleanReader.Tests
         /// </summary>
         public Queue<bool> DialogAnswers { get; } = new Queue<bool>();
 
+        /// <summary>
+        /// When set, answers the dialogs instead of <see cref="DialogAnswers"/>, so a test can work a dialog while its caller waits.
+        /// </summary>
+        public Func<DialogType, Task<bool>> OnDialog { get; set; }
+
         public List<DialogType> ShownDialogs { get; } = new List<DialogType>();
+
+        /// <summary>
+        /// How many times a folder was asked for.
+        /// </summary>
+        public int FolderPicks { get; private set; }
 
         public List<string> LaunchedUris { get; } = new List<string>();
 
@@ -111,12 +121,18 @@ namespace CleanReader.Tests
         public Task<bool> ShowDialogAsync(DialogType type, object data = null)
         {
             ShownDialogs.Add(type);
+            if (OnDialog != null)
+                return OnDialog(type);
             return Task.FromResult(DialogAnswers.Count == 0 || DialogAnswers.Dequeue());
         }
 
         public Task<string> PickTxtFileAsync() => Task.FromResult(PickedFile);
 
-        public Task<string> PickFolderAsync() => Task.FromResult(PickedFolder);
+        public Task<string> PickFolderAsync()
+        {
+            FolderPicks++;
+            return Task.FromResult(PickedFolder);
+        }
 
         public Task LaunchUriAsync(string uri)
         {
