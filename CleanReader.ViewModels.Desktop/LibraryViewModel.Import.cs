@@ -46,7 +46,8 @@ namespace CleanReader.ViewModels.Desktop
         }
 
         /// <summary>
-        /// Picks a .txt file, splits it in <c>TxtSplitDialog</c> and saves it to the library on Import.
+        /// Picks a .txt file, splits it in <c>TxtSplitDialog</c> and saves it to the library on Import; a text split into
+        /// no chapters is not saved.
         /// </summary>
         public ReactiveCommand<Unit, Unit> ImportLocalBookCommand { get; }
 
@@ -68,7 +69,7 @@ namespace CleanReader.ViewModels.Desktop
                 _localBookText = await File.ReadAllTextAsync(path, Encoding.UTF8);
                 SplitChapters.Clear();
                 IsShowException = false;
-                if (!await Services.App.ShowDialogAsync(DialogType.TxtSplit))
+                if (!await Services.App.ShowDialogAsync(DialogType.TxtSplit) || SplitChapters.Count == 0)
                     return;
 
                 var book = new Book { Title = _localBookTitle, SourceId = string.Empty };
