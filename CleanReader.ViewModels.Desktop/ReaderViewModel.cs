@@ -42,6 +42,13 @@ namespace CleanReader.ViewModels.Desktop
             AddNoteCommand = ReactiveCommand.Create<string>(AddNote);
             ToggleMiniViewCommand = ReactiveCommand.Create(() =>
             {
+                // The window has one presenter, so the mini view replaces full screen.
+                if (IsFullScreen)
+                {
+                    IsFullScreen = false;
+                    Services.App.SetFullScreen(false);
+                }
+
                 IsMiniView = !IsMiniView;
                 Services.App.SetMiniView(IsMiniView);
             });
@@ -127,26 +134,38 @@ namespace CleanReader.ViewModels.Desktop
         }
 
         /// <summary>
-        /// The text's font size, saved when it changes.
+        /// The text's font size, saved when it changes; a cleared box's NaN keeps the last one.
         /// </summary>
         public double FontSize
         {
             get => _fontSize;
             set
             {
+                if (double.IsNaN(value))
+                {
+                    this.RaisePropertyChanged();
+                    return;
+                }
+
                 this.RaiseAndSetIfChanged(ref _fontSize, value);
                 Services.Settings.WriteLocalSetting(SettingNames.ReaderFontSize, value);
             }
         }
 
         /// <summary>
-        /// The text's line height, saved when it changes.
+        /// The text's line height, saved when it changes; a cleared box's NaN keeps the last one.
         /// </summary>
         public double LineHeight
         {
             get => _lineHeight;
             set
             {
+                if (double.IsNaN(value))
+                {
+                    this.RaisePropertyChanged();
+                    return;
+                }
+
                 this.RaiseAndSetIfChanged(ref _lineHeight, value);
                 Services.Settings.WriteLocalSetting(SettingNames.ReaderLineHeight, value);
             }
