@@ -47,7 +47,7 @@ namespace CleanReader.ViewModels.Desktop
 
         /// <summary>
         /// Picks a .txt file, splits it in <c>TxtSplitDialog</c> and saves it to the library on Import; a text split into
-        /// no chapters is not saved.
+        /// no chapters is not saved. A file or library that can't be reached shows its error.
         /// </summary>
         public ReactiveCommand<Unit, Unit> ImportLocalBookCommand { get; }
 
@@ -76,6 +76,12 @@ namespace CleanReader.ViewModels.Desktop
                 var chapters = SplitChapters.Select(c => new Chapter { Title = c.Title, Content = c.Content }).ToList();
                 RunOnLibrary(() => Services.Library.AddBook(book, chapters));
                 ReloadBooks();
+            }
+            catch (Exception e) when (IsFileSystemError(e) || e is InvalidOperationException)
+            {
+                // The text can't be read or the library can't take it: the shelf's info bar says so.
+                ExceptionMessage = e.Message;
+                IsShowException = true;
             }
             finally
             {

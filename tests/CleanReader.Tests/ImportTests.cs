@@ -148,5 +148,35 @@ namespace CleanReader.Tests
             Assert.Empty(ViewModel.SplitChapters);
             Assert.Empty(Library.GetBooks());
         }
+
+        [Fact]
+        public async Task AFileOrLibraryOutOfReachShowsItsErrorOnTheShelfInsteadOfFailing()
+        {
+            StartWithText("Rain and Snow", SampleText);
+            var shelfInfoBar = (InfoBar)((StackPanel)((ScrollViewer)UiTest.Bind(new ShelfPage()).Content).Content).Children[1];
+            UiTest.AppToolkit.OnDialog = async type =>
+            {
+                await ViewModel.SplitChapterCommand.Execute(null);
+                return true;
+            };
+            Directory.Delete(Library.Folder, true);
+            await ViewModel.InitializeAsync();
+            Assert.True(ViewModel.IsFileSystemLimited);
+
+            await ViewModel.ImportLocalBookCommand.Execute();
+
+            Assert.True(shelfInfoBar.IsOpen);
+            Assert.False(string.IsNullOrEmpty(shelfInfoBar.Message));
+            Assert.False(ViewModel.IsImporting);
+            Assert.Empty(ViewModel.Books);
+
+            File.Delete(UiTest.AppToolkit.PickedFile);
+            ViewModel.IsShowException = false;
+            await ViewModel.ImportLocalBookCommand.Execute();
+
+            Assert.True(shelfInfoBar.IsOpen);
+            Assert.Contains(Path.GetFileName(UiTest.AppToolkit.PickedFile), shelfInfoBar.Message);
+            Assert.Single(UiTest.AppToolkit.ShownDialogs);
+        }
     }
 }

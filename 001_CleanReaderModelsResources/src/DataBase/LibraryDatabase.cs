@@ -149,6 +149,8 @@ CREATE TABLE IF NOT EXISTS ReadDurations (BookId INTEGER PRIMARY KEY, TotalSecon
 
         private void InTransaction(Action action)
         {
+            if (_connection == null)
+                throw new InvalidOperationException("The library is not open.");
             _transaction = _connection.BeginTransaction();
             try
             {
