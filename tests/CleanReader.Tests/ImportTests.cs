@@ -28,8 +28,6 @@ namespace CleanReader.Tests
             "Part B\n" +
             "下雪了。\n";
 
-        private static LibraryDatabase Library => ServiceLocator.Instance.GetService<LibraryDatabase>();
-
         private static LibraryViewModel ViewModel => LibraryViewModel.Instance;
 
         /// <summary>
@@ -83,19 +81,19 @@ namespace CleanReader.Tests
 
             UiTest.Click(UiTest.Find<Button>(shelf, "AddBookButton"));
             await UiTest.WaitUntil(() => UiTest.AppToolkit.ShownDialogs.Count == 2 && !ViewModel.IsImporting);
-            Assert.Empty(Library.GetBooks());
+            Assert.Empty(UiTest.Library.GetBooks());
             Assert.True(wasImporting);
 
             answer = true;
             await ViewModel.ImportLocalBookCommand.Execute();
 
             Assert.False(ViewModel.IsImporting);
-            var book = Assert.Single(Library.GetBooks());
+            var book = Assert.Single(UiTest.Library.GetBooks());
             Assert.Equal("Rain and Snow", book.Title);
             Assert.Equal("Rain and Snow", Assert.Single(ViewModel.Books).Title);
             Assert.Equal(
                 new[] { ("Rain and Snow", "A preface."), ("Chapter 1 Rain", "Part A\nIt rained."), ("第二章 雪", "Part B\n下雪了。") },
-                Library.GetChapters(book.Id).Select(c => (c.Title, c.Content.ReplaceLineEndings("\n"))));
+                UiTest.Library.GetChapters(book.Id).Select(c => (c.Title, c.Content.ReplaceLineEndings("\n"))));
         }
 
         [Fact]
@@ -146,7 +144,7 @@ namespace CleanReader.Tests
 
             Assert.True(noticeShown);
             Assert.Empty(ViewModel.SplitChapters);
-            Assert.Empty(Library.GetBooks());
+            Assert.Empty(UiTest.Library.GetBooks());
         }
 
         [Fact]
@@ -159,7 +157,7 @@ namespace CleanReader.Tests
                 await ViewModel.SplitChapterCommand.Execute(null);
                 return true;
             };
-            Directory.Delete(Library.Folder, true);
+            Directory.Delete(UiTest.Library.Folder, true);
             await ViewModel.InitializeAsync();
             Assert.True(ViewModel.IsFileSystemLimited);
 

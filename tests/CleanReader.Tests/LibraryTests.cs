@@ -18,8 +18,6 @@ namespace CleanReader.Tests
     [Collection("UI")]
     public class LibraryTests
     {
-        private static LibraryDatabase Library => ServiceLocator.Instance.GetService<LibraryDatabase>();
-
         private static string NewLibraryFolder(string root, string name = "Library")
             => Directory.CreateDirectory(Path.Combine(root, name)).FullName;
 
@@ -77,14 +75,14 @@ namespace CleanReader.Tests
             UiTest.Click((Button)card.Content);
             await UiTest.WaitUntil(() => UiTest.AppToolkit.FolderPicks == 1);
 
-            Assert.False(Library.IsOpen);
+            Assert.False(UiTest.Library.IsOpen);
             Assert.Null(new SettingsToolkit(Path.Combine(folder, "settings.json")).ReadLocalSetting<string>(SettingNames.LibraryPath, null));
             Assert.Null(card.Description);
 
             var other = NewLibraryFolder(folder, "Other");
             UiTest.AppToolkit.PickedFolder = other;
             await LibraryViewModel.Instance.ChooseLibraryCommand.Execute();
-            Assert.True(Library.IsOpen);
+            Assert.True(UiTest.Library.IsOpen);
             Assert.Equal(other, card.Description);
         }
 
@@ -99,7 +97,7 @@ namespace CleanReader.Tests
             await LibraryViewModel.Instance.InitializeAsync();
 
             Assert.True(LibraryViewModel.Instance.IsFileSystemLimited);
-            Assert.False(Library.IsOpen);
+            Assert.False(UiTest.Library.IsOpen);
             Assert.Equal(library, new SettingsToolkit(Path.Combine(folder, "settings.json")).ReadLocalSetting<string>(SettingNames.LibraryPath, null));
             var page = UiTest.Bind(new ExplorePage());
             var panel = UiTest.Find<FileSystemErrorPanel>(page, "FileSystemErrorPanel");

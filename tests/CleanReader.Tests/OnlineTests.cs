@@ -25,8 +25,6 @@ namespace CleanReader.Tests
     {
         private static LibraryViewModel Library => LibraryViewModel.Instance;
 
-        private static LibraryDatabase Database => ServiceLocator.Instance.GetService<LibraryDatabase>();
-
         [Fact]
         public async Task ExploreListsCategoriesAndPagesAndShowsAnErrorWhenTheSiteIsDown()
         {
@@ -88,7 +86,7 @@ namespace CleanReader.Tests
             Assert.Equal("Tobin Reed", book.Author);
             Assert.Equal("novel-site", book.SourceId);
             Assert.Equal($"{site.Url}/book/ember-crown", book.WebUrl);
-            var chapters = Database.GetChapters(book.Id);
+            var chapters = UiTest.Library.GetChapters(book.Id);
             Assert.Equal(new[] { "Chapter 1: Ashes", "Chapter 2: The Choice", "Chapter 3: The Fire" }, chapters.Select(c => c.Title));
             Assert.Equal($"Nobody wanted to touch it.{Environment.NewLine}Ria picked it up with her bare hands.", chapters[1].Content);
             Assert.False(Library.IsShowException);
@@ -97,7 +95,7 @@ namespace CleanReader.Tests
 
             var again = Assert.Single(Library.Books);
             Assert.Equal(book.Id, again.Id);
-            Assert.Equal(chapters.Select(c => c.Content), Database.GetChapters(book.Id).Select(c => c.Content));
+            Assert.Equal(chapters.Select(c => c.Content), UiTest.Library.GetChapters(book.Id).Select(c => c.Content));
         }
 
         [Fact]
@@ -136,8 +134,8 @@ namespace CleanReader.Tests
 
             var book = Assert.Single(Library.Books);
             Assert.Equal("Island of Bells", book.Title);
-            Assert.Equal(3, Database.GetChapters(book.Id).Count);
-            Assert.Equal($"In the morning Jo climbed the bell tower.{Environment.NewLine}There was nobody there, only a gull.", Database.GetChapters(book.Id)[2].Content);
+            Assert.Equal(3, UiTest.Library.GetChapters(book.Id).Count);
+            Assert.Equal($"In the morning Jo climbed the bell tower.{Environment.NewLine}There was nobody there, only a gull.", UiTest.Library.GetChapters(book.Id)[2].Content);
 
             // An address setting without its scheme is shown as an error, not thrown.
             site.OpenLibrary(site.Url.Replace("http://", string.Empty));
@@ -161,7 +159,7 @@ namespace CleanReader.Tests
             dialogs.Close(true);
             await searching;
             var book = Assert.Single(Library.Books);
-            var oldChapters = Database.GetChapters(book.Id);
+            var oldChapters = UiTest.Library.GetChapters(book.Id);
             Assert.Equal("novel-site", book.SourceId);
 
             var replacing = Library.ReplaceSourceCommand.Execute(book).ToTask();
@@ -200,7 +198,7 @@ namespace CleanReader.Tests
             var replaced = Assert.Single(Library.Books);
             Assert.Equal(book.Id, replaced.Id);
             Assert.Equal("novel-site-mirror", replaced.SourceId);
-            var chapters = Database.GetChapters(book.Id);
+            var chapters = UiTest.Library.GetChapters(book.Id);
             Assert.Equal(oldChapters.Select(c => c.Title), chapters.Select(c => c.Title));
             Assert.Equal(oldChapters.Select(c => c.Content), chapters.Select(c => c.Content));
             Assert.Empty(chapters.Select(c => c.Id).Intersect(oldChapters.Select(c => c.Id)));

@@ -21,8 +21,6 @@ namespace CleanReader.Tests
     [Collection("UI")]
     public class ReaderTests
     {
-        private static LibraryDatabase Library => ServiceLocator.Instance.GetService<LibraryDatabase>();
-
         private static ReaderViewModel Reader => ReaderViewModel.Instance;
 
         /// <summary>
@@ -31,7 +29,7 @@ namespace CleanReader.Tests
         private static Book OpenLibraryWithBook(string folder)
         {
             Assert.True(LibraryViewModel.Instance.OpenLibrary(Directory.CreateDirectory(Path.Combine(folder, "Library")).FullName));
-            Library.AddBook(
+            UiTest.Library.AddBook(
                 new Book { Title = "Three Winters", SourceId = string.Empty },
                 new[]
                 {
@@ -94,7 +92,7 @@ namespace CleanReader.Tests
             await Reader.AddNoteCommand.Execute("  Quiet ending.  ");
             var note = Assert.Single(Reader.Notes);
             Assert.Equal(("Quiet ending.", "Chapter 3 Snow"), (note.Content, note.ChapterTitle));
-            Assert.Equal("Quiet ending.", Assert.Single(Library.GetNotes(book.Id)).Content);
+            Assert.Equal("Quiet ending.", Assert.Single(UiTest.Library.GetNotes(book.Id)).Content);
         }
 
         [Fact]

@@ -6,6 +6,8 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Threading.Tasks;
 using CleanReader.App;
+using CleanReader.Locator.Lib;
+using CleanReader.Models.DataBase;
 using CleanReader.Models.App;
 using CleanReader.Toolkit;
 using CleanReader.Toolkit.Interfaces;
@@ -26,6 +28,8 @@ namespace CleanReader.Tests
         private static bool _isReady;
 
         public static TestAppToolkit AppToolkit { get; private set; }
+
+        public static LibraryDatabase Library => ServiceLocator.Instance.GetService<LibraryDatabase>();
 
         /// <summary>
         /// Registers fresh services over a new settings file and returns the temporary folder they use.
