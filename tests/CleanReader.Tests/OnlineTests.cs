@@ -79,6 +79,10 @@ namespace CleanReader.Tests
             var page = new ExplorePage();
             var card = new Button { DataContext = explore.Books.Single(b => b.Book.Title == "The Ember Crown") };
 
+            Invoke(page, "OnCardClick", card, card.DataContext);
+            await UiTest.WaitUntil(() => UiTest.AppToolkit.LaunchedUris.Count == 1);
+            Assert.Equal($"{site.Url}/book/ember-crown", UiTest.AppToolkit.LaunchedUris[0]);
+
             await ClickAddToShelf(page, card);
 
             var book = Assert.Single(Library.Books);

@@ -98,12 +98,7 @@ namespace CleanReader.Tests
         public string PickedFolder { get; set; }
 
         /// <summary>
-        /// What the next dialogs answer; true when empty.
-        /// </summary>
-        public Queue<bool> DialogAnswers { get; } = new Queue<bool>();
-
-        /// <summary>
-        /// When set, answers the dialogs instead of <see cref="DialogAnswers"/>, so a test can work a dialog while its caller waits.
+        /// When set, answers the dialogs, so a test can work a dialog while its caller waits; else each answers primary.
         /// </summary>
         public Func<DialogType, Task<bool>> OnDialog { get; set; }
 
@@ -125,9 +120,7 @@ namespace CleanReader.Tests
         public Task<bool> ShowDialogAsync(DialogType type, object data = null)
         {
             ShownDialogs.Add(type);
-            if (OnDialog != null)
-                return OnDialog(type);
-            return Task.FromResult(DialogAnswers.Count == 0 || DialogAnswers.Dequeue());
+            return OnDialog?.Invoke(type) ?? Task.FromResult(true);
         }
 
         public Task<string> PickTxtFileAsync() => Task.FromResult(PickedFile);
