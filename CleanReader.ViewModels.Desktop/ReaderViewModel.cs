@@ -139,17 +139,7 @@ namespace CleanReader.ViewModels.Desktop
         public double FontSize
         {
             get => _fontSize;
-            set
-            {
-                if (double.IsNaN(value))
-                {
-                    this.RaisePropertyChanged();
-                    return;
-                }
-
-                this.RaiseAndSetIfChanged(ref _fontSize, value);
-                Services.Settings.WriteLocalSetting(SettingNames.ReaderFontSize, value);
-            }
+            set => this.SetSavedNumber(ref _fontSize, value, SettingNames.ReaderFontSize);
         }
 
         /// <summary>
@@ -158,17 +148,7 @@ namespace CleanReader.ViewModels.Desktop
         public double LineHeight
         {
             get => _lineHeight;
-            set
-            {
-                if (double.IsNaN(value))
-                {
-                    this.RaisePropertyChanged();
-                    return;
-                }
-
-                this.RaiseAndSetIfChanged(ref _lineHeight, value);
-                Services.Settings.WriteLocalSetting(SettingNames.ReaderLineHeight, value);
-            }
+            set => this.SetSavedNumber(ref _lineHeight, value, SettingNames.ReaderLineHeight);
         }
 
         public ReactiveCommand<Chapter, Unit> OpenChapterCommand { get; }

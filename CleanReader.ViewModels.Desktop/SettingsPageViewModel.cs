@@ -44,17 +44,7 @@ namespace CleanReader.ViewModels.Desktop
         public double SpreadMinWidth
         {
             get => _spreadMinWidth;
-            set
-            {
-                if (double.IsNaN(value))
-                {
-                    this.RaisePropertyChanged();
-                    return;
-                }
-
-                this.RaiseAndSetIfChanged(ref _spreadMinWidth, value);
-                Services.Settings.WriteLocalSetting(SettingNames.SpreadMinWidth, value);
-            }
+            set => this.SetSavedNumber(ref _spreadMinWidth, value, SettingNames.SpreadMinWidth);
         }
 
         public ReactiveCommand<Unit, Unit> CloseLibraryCommand { get; }
