@@ -81,9 +81,8 @@ namespace CleanReader.Services.Novel
             var element = document.QuerySelector(source.ChapterContent.Content);
             if (element == null)
                 return string.Empty;
-            var paragraphs = element.Children.Length > 0
-                ? element.Children.Select(c => c.TextContent.Trim())
-                : element.TextContent.Split('\n').Select(l => l.Trim());
+            // Paragraphs are child elements (<p>) or text between line breaks (<br>).
+            var paragraphs = element.ChildNodes.Where(n => n is IElement or IText).SelectMany(n => n.TextContent.Split('\n')).Select(l => l.Trim());
             return string.Join(Environment.NewLine, paragraphs.Where(p => p.Length > 0));
         }
 
@@ -107,8 +106,10 @@ namespace CleanReader.Services.Novel
         private async Task<(IDocument Document, Uri BaseUri)> LoadAsync(BookSource source, string url)
         {
             var uri = new Uri(new Uri(source.WebUrl), url);
-            var html = await _httpClient.GetStringAsync(uri);
-            return (await _parser.ParseDocumentAsync(html), uri);
+            using var response = (await _httpClient.GetAsync(uri)).EnsureSuccessStatusCode();
+            var html = await response.Content.ReadAsStringAsync();
+            // Links on the page are relative to where a redirect ended.
+            return (await _parser.ParseDocumentAsync(html), response.RequestMessage?.RequestUri ?? uri);
         }
 
         /// <summary>

@@ -23,6 +23,7 @@ namespace CleanReader.ViewModels.Desktop
         private bool _isShowError;
         private string _errorMessage;
         private int _page;
+        private int _loadVersion;
 
         private ExplorePageViewModel()
         {
@@ -126,10 +127,12 @@ namespace CleanReader.ViewModels.Desktop
             IsShowError = false;
             IsFirstLoading = isFirst;
             IsPagerLoading = !isFirst;
+            // Only the last load started shows its books, its error and its end.
+            var version = ++_loadVersion;
             try
             {
                 var books = await Services.Novel.GetCategoryBooksAsync(source, category, page);
-                if (source != SelectedBookSource || category != SelectedCategory)
+                if (version != _loadVersion || source != SelectedBookSource || category != SelectedCategory)
                     return;
                 foreach (var book in books)
                     Books.Add(new OnlineBookViewModel(book, source));
@@ -138,14 +141,18 @@ namespace CleanReader.ViewModels.Desktop
                 else if (isFirst)
                     ShowError(StringResources.SearchResultIsEmpty);
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException)
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException)
             {
-                ShowError($"{StringResources.LoadBookFailed} {e.Message}");
+                if (version == _loadVersion && source == SelectedBookSource)
+                    ShowError($"{StringResources.LoadBookFailed} {e.Message}");
             }
             finally
             {
-                IsFirstLoading = false;
-                IsPagerLoading = false;
+                if (version == _loadVersion)
+                {
+                    IsFirstLoading = false;
+                    IsPagerLoading = false;
+                }
             }
         }
 

@@ -7,6 +7,7 @@ using System.Reactive;
 using System.Threading.Tasks;
 using CleanReader.Models.App;
 using CleanReader.Models.DataBase;
+using CleanReader.Models.Resources;
 using CleanReader.Services.Novel.Models;
 using ReactiveUI;
 
@@ -25,6 +26,7 @@ namespace CleanReader.ViewModels.Desktop
         private Book _originalBook;
         private BookSource _originSource;
         private OnlineBookViewModel _selectedOnlineBook;
+        private int _searchVersion;
 
         /// <summary>
         /// The sources that support search, for the online search dialog.
@@ -131,6 +133,9 @@ namespace CleanReader.ViewModels.Desktop
             target.Clear();
             foreach (var source in sources)
                 target.Add(source);
+            // A search still running belongs to the dialog shown before.
+            _searchVersion++;
+            IsOnlineSearching = false;
             OnlineSearchBooks.Clear();
             SelectOnlineSearchResult(null);
             IsOnlineSearchEmptyShown = false;
@@ -161,21 +166,25 @@ namespace CleanReader.ViewModels.Desktop
             OnlineSearchBooks.Clear();
             SelectOnlineSearchResult(null);
             IsOnlineSearching = true;
+            var version = ++_searchVersion;
             try
             {
                 var books = await Services.Novel.SearchBooksAsync(source, keyword);
+                if (version != _searchVersion)
+                    return;
                 foreach (var book in books)
                     OnlineSearchBooks.Add(new OnlineBookViewModel(book, source));
                 IsOnlineSearchEmptyShown = books.Count == 0;
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException)
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException)
             {
                 ExceptionMessage = e.Message;
                 IsShowException = true;
             }
             finally
             {
-                IsOnlineSearching = false;
+                if (version == _searchVersion)
+                    IsOnlineSearching = false;
             }
         }
 
@@ -198,6 +207,7 @@ namespace CleanReader.ViewModels.Desktop
 
             IsImporting = true;
             IsShowException = false;
+            var library = Services.Library.Folder;
             try
             {
                 var source = onlineBook.Source;
@@ -208,6 +218,10 @@ namespace CleanReader.ViewModels.Desktop
                     var content = await Services.Novel.GetChapterContentAsync(source, chapter.WebUrl);
                     chapters.Add(new Chapter { Title = chapter.Title, Content = content });
                 }
+
+                // A page without the chapter list would empty the book; a library changed meanwhile isn't the book's.
+                if (chapters.Count == 0 || Services.Library.Folder != library)
+                    throw new InvalidOperationException(StringResources.FailedToDownload);
 
                 RunOnLibrary(() =>
                 {
@@ -225,7 +239,7 @@ namespace CleanReader.ViewModels.Desktop
                 });
                 ReloadBooks();
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException)
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException)
             {
                 ExceptionMessage = e.Message;
                 IsShowException = true;

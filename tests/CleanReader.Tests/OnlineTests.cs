@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using CleanReader.App.Controls;
 using CleanReader.App.Pages;
@@ -10,6 +13,8 @@ using CleanReader.Locator.Lib;
 using CleanReader.Models.App;
 using CleanReader.Models.DataBase;
 using CleanReader.Models.Resources;
+using CleanReader.Services.Novel;
+using CleanReader.Services.Novel.Models;
 using CleanReader.ViewModels.Desktop;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -32,7 +37,11 @@ namespace CleanReader.Tests
             var explore = ExplorePageViewModel.Instance;
 
             site.OpenLibrary();
+            // Leaving the first category and coming back while its page loads shows that page once.
+            explore.SelectedCategory = explore.Categories[1];
+            explore.SelectedCategory = explore.Categories[0];
             await UiTest.WaitUntil(() => explore.Books.Count > 0 && !explore.IsFirstLoading);
+            await Task.Delay(500);
 
             Assert.Equal("novel-site", Assert.Single(explore.BookSources).Id);
             Assert.Same(explore.BookSources[0], explore.SelectedBookSource);
@@ -67,6 +76,11 @@ namespace CleanReader.Tests
             Assert.False(explore.IsFirstLoading);
             Assert.StartsWith(StringResources.LoadBookFailed, explore.ErrorMessage);
             Assert.True(explore.ErrorMessage.Length > StringResources.LoadBookFailed.Length);
+
+            // An address setting without its scheme is shown as an error too.
+            site.OpenLibrary(site.Url.Replace("http://127.0.0.1", "localhost"));
+            await UiTest.WaitUntil(() => explore.IsShowError);
+            Assert.StartsWith(StringResources.LoadBookFailed, explore.ErrorMessage);
         }
 
         [Fact]
@@ -94,12 +108,37 @@ namespace CleanReader.Tests
             Assert.Equal(new[] { "Chapter 1: Ashes", "Chapter 2: The Choice", "Chapter 3: The Fire" }, chapters.Select(c => c.Title));
             Assert.Equal($"Nobody wanted to touch it.{Environment.NewLine}Ria picked it up with her bare hands.", chapters[1].Content);
             Assert.False(Library.IsShowException);
+            ReaderViewModel.Instance.OpenBook(book);
+            await ReaderViewModel.Instance.NextChapterCommand.Execute();
+            await ReaderViewModel.Instance.AddNoteCommand.Execute("A brave choice.");
+            await ReaderViewModel.Instance.BackCommand.Execute();
 
             await ClickAddToShelf(page, card);
 
+            // Adding again keeps the place read and the notes on their chapter.
             var again = Assert.Single(Library.Books);
             Assert.Equal(book.Id, again.Id);
             Assert.Equal(chapters.Select(c => c.Content), UiTest.Library.GetChapters(book.Id).Select(c => c.Content));
+            ReaderViewModel.Instance.OpenBook(again);
+            Assert.Equal("Chapter 2: The Choice", ReaderViewModel.Instance.CurrentChapter.Title);
+            Assert.Equal("Chapter 2: The Choice", Assert.Single(ReaderViewModel.Instance.Notes).ChapterTitle);
+            await ReaderViewModel.Instance.BackCommand.Execute();
+
+            // A book page without its chapter list leaves the chapters and says the download failed.
+            var item = card.DataContext as OnlineBookViewModel;
+            item.Source.ChapterList.Item = "ol.missing > li";
+            await Library.InsertOrUpdateBookEntryFromOnlineBookCommand.Execute(item);
+            item.Source.ChapterList.Item = "ol.chapters > li";
+            Assert.Equal(3, UiTest.Library.GetChapters(book.Id).Count);
+            Assert.True(Library.IsShowException);
+            Assert.Equal(StringResources.FailedToDownload, Library.ExceptionMessage);
+
+            // A download that ends in another library is not saved there.
+            Invoke(page, "OnShelfItemClick", card, new RoutedEventArgs());
+            site.OpenLibrary();
+            await UiTest.WaitUntil(() => !Library.IsImporting);
+            Assert.Empty(UiTest.Library.GetBooks());
+            Assert.Equal(StringResources.FailedToDownload, Library.ExceptionMessage);
         }
 
         [Fact]
@@ -121,6 +160,13 @@ namespace CleanReader.Tests
             await Library.OnlineSearchCommand.Execute("quill");
             Assert.Equal(new[] { "The Glass Tower", "River of Stars" }, Library.OnlineSearchBooks.Select(b => b.Book.Title));
             Assert.False(Library.IsOnlineSearchEmptyShown);
+
+            // A search still running when the dialog is shown again leaves its results out.
+            var stale = Library.OnlineSearchCommand.Execute("quill").ToTask();
+            await Library.ShowOnlineSearchDialogCommand.Execute();
+            await stale;
+            Assert.Empty(Library.OnlineSearchBooks);
+            Assert.False(Library.IsOnlineSearching);
 
             await Library.OnlineSearchCommand.Execute("zebra");
             Assert.Empty(Library.OnlineSearchBooks);
@@ -177,7 +223,10 @@ namespace CleanReader.Tests
             Assert.Empty(Library.OnlineSearchBooks);
 
             var dialog = UiTest.Bind(new ReplaceSourceDialog());
-            Assert.Equal("The Glass Tower", UiTest.Find<TextBox>(dialog, "SearchBox").Text);
+            var searchBox = UiTest.Find<TextBox>(dialog, "SearchBox");
+            Assert.Equal("The Glass Tower", searchBox.Text);
+            // The name in the box is searched; the author's name finds two books.
+            searchBox.Text = "Quill";
             var sourceBox = new ComboBox();
             sourceBox.Items.Add(mirror);
             sourceBox.SelectedItem = mirror;
@@ -186,7 +235,8 @@ namespace CleanReader.Tests
 
             Assert.Same(mirror, Library.SelectedBookSource);
             Assert.False(Library.IsFirstReplaceSourceTipShown);
-            var result = Assert.Single(Library.OnlineSearchBooks);
+            Assert.Equal(2, Library.OnlineSearchBooks.Count);
+            var result = Library.OnlineSearchBooks.Single(b => b.Book.Title == "The Glass Tower");
             Assert.Equal("The Glass Tower", result.Book.Title);
             Assert.Same(mirror, result.Source);
 
@@ -209,6 +259,35 @@ namespace CleanReader.Tests
             Assert.Null(Library.OriginalBook);
         }
 
+        [Fact]
+        public async Task ChapterTextBetweenLineBreaksAndLinksAfterARedirectAreRead()
+        {
+            var pages = new Pages
+            {
+                Served =
+                {
+                    // The book's address is redirected to the same address with a slash; its links are relative to that.
+                    ["http://site.test/book/7"] = ("<ol class=\"chapters\"><li><a href=\"1.html\">One</a></li></ol>", "http://site.test/book/7/"),
+                    ["http://site.test/book/7/1.html"] = ("<div id=\"content\">&nbsp;Line one.<br><br>&nbsp;Line two.<br><!-- ad --></div>", null),
+                },
+            };
+            var service = new NovelService(new HttpClient(pages));
+            var source = new BookSource
+            {
+                Id = "test",
+                WebUrl = "http://site.test",
+                ChapterList = new ChapterListRule { Item = "ol.chapters > li", Title = "a", Link = "a@href" },
+                ChapterContent = new ChapterContentRule { Content = "#content" },
+            };
+
+            var chapter = Assert.Single(await service.GetChaptersAsync(source, "/book/7"));
+
+            Assert.Equal("http://site.test/book/7/1.html", chapter.WebUrl);
+            Assert.Equal(
+                new[] { "Line one.", "Line two." },
+                (await service.GetChapterContentAsync(source, chapter.WebUrl)).Split(Environment.NewLine));
+        }
+
         private static async Task ClickAddToShelf(ExplorePage page, FrameworkElement card)
         {
             Invoke(page, "OnShelfItemClick", card, new RoutedEventArgs());
@@ -218,5 +297,21 @@ namespace CleanReader.Tests
 
         private static void Invoke(object target, string handler, object sender, object args)
             => target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new[] { sender, args });
+
+        /// <summary>
+        /// Answers each address with its page, as if served from the second address when one is given.
+        /// </summary>
+        private sealed class Pages : HttpMessageHandler
+        {
+            public Dictionary<string, (string Html, string ServedFrom)> Served { get; } = new Dictionary<string, (string, string)>();
+
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                var (html, servedFrom) = Served[request.RequestUri.ToString()];
+                if (servedFrom != null)
+                    request.RequestUri = new Uri(servedFrom);
+                return Task.FromResult(new HttpResponseMessage { Content = new StringContent(html), RequestMessage = request });
+            }
+        }
     }
 }

@@ -90,16 +90,21 @@ CREATE TABLE IF NOT EXISTS ReadDurations (BookId INTEGER PRIMARY KEY, TotalSecon
             });
 
         /// <summary>
-        /// Updates a book's fields and replaces its chapters.
+        /// Updates a book's fields and replaces its chapters; the last chapter read and the notes move to the new chapter
+        /// at the same place.
         /// </summary>
         public void UpdateBook(Book book, IEnumerable<Chapter> chapters)
             => InTransaction(() =>
             {
                 Execute(
-                    "UPDATE Books SET Title = $p0, Author = $p1, Cover = $p2, Description = $p3, SourceId = $p4, WebUrl = $p5, LastChapterId = 0 WHERE Id = $p6",
+                    "UPDATE Books SET Title = $p0, Author = $p1, Cover = $p2, Description = $p3, SourceId = $p4, WebUrl = $p5 WHERE Id = $p6",
                     book.Title, book.Author, book.Cover, book.Description, book.SourceId, book.WebUrl, book.Id);
-                Execute("DELETE FROM Chapters WHERE BookId = $p0", book.Id);
+                var firstNewId = (long)Scalar("SELECT COALESCE(MAX(Id), 0) + 1 FROM Chapters");
                 InsertChapters(book.Id, chapters);
+                const string newId = "(SELECT n.Id FROM Chapters o JOIN Chapters n ON n.BookId = o.BookId AND n.ChapterIndex = o.ChapterIndex AND n.Id >= $p1 WHERE o.Id = {0})";
+                Execute($"UPDATE Books SET LastChapterId = COALESCE({string.Format(newId, "Books.LastChapterId")}, 0) WHERE Id = $p0", book.Id, firstNewId);
+                Execute($"UPDATE Notes SET ChapterId = COALESCE({string.Format(newId, "Notes.ChapterId")}, 0) WHERE BookId = $p0", book.Id, firstNewId);
+                Execute("DELETE FROM Chapters WHERE BookId = $p0 AND Id < $p1", book.Id, firstNewId);
             });
 
         public List<Chapter> GetChapters(long bookId)

@@ -27,7 +27,7 @@ public sealed partial class ReplaceSourceDialog : CustomDialog
         {
             _viewModel.SelectedBookSource = source;
             // ReactiveCommand.Execute is cold; nothing runs until Subscribe.
-            _viewModel.OnlineSearchCommand.Execute(_viewModel.OriginalBook.Title).Subscribe();
+            _viewModel.OnlineSearchCommand.Execute(SearchBox.Text).Subscribe();
         }
     }
 
