@@ -42,6 +42,12 @@ namespace CleanReader.Tests
             viewModel.Initialize();
             Assert.Equal(900, viewModel.SpreadMinWidth);
             Assert.Equal(900, box.Value);
+
+            // A settings file cut short starts over with the defaults.
+            File.WriteAllText(settingsFile, "{\"SpreadMinWidth\": 9");
+            App.App.RegisterServices(UiTest.AppToolkit, new SettingsToolkit(settingsFile));
+            viewModel.Initialize();
+            Assert.Equal(SettingsPageViewModel.DefaultSpreadMinWidth, viewModel.SpreadMinWidth);
         }
 
         [Fact]

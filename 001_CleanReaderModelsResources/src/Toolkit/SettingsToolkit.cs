@@ -21,9 +21,16 @@ namespace CleanReader.Toolkit
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
                 "CleanReader",
                 "settings.json");
-            _settings = File.Exists(_filePath)
-                ? JsonNode.Parse(File.ReadAllText(_filePath)) as JsonObject ?? new JsonObject()
-                : new JsonObject();
+            try
+            {
+                _settings = File.Exists(_filePath) ? JsonNode.Parse(File.ReadAllText(_filePath)) as JsonObject : null;
+            }
+            catch (JsonException)
+            {
+                // A file cut short (say by a crash while saving) starts over with the defaults.
+            }
+
+            _settings ??= new JsonObject();
         }
 
         /// <inheritdoc/>
