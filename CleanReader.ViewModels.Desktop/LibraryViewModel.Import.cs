@@ -66,7 +66,17 @@ namespace CleanReader.ViewModels.Desktop
             try
             {
                 _localBookTitle = Path.GetFileNameWithoutExtension(path);
-                _localBookText = await File.ReadAllTextAsync(path, Encoding.UTF8);
+                var bytes = await File.ReadAllBytesAsync(path);
+                try
+                {
+                    _localBookText = new StreamReader(new MemoryStream(bytes), new UTF8Encoding(false, true)).ReadToEnd();
+                }
+                catch (DecoderFallbackException)
+                {
+                    // Not UTF-8: Chinese novels are often saved as GBK, which GB18030 reads.
+                    Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+                    _localBookText = Encoding.GetEncoding("GB18030").GetString(bytes);
+                }
                 SplitChapters.Clear();
                 IsShowException = false;
                 if (!await Services.App.ShowDialogAsync(DialogType.TxtSplit) || SplitChapters.Count == 0)

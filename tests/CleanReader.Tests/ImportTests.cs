@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reactive.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using CleanReader.App.Controls;
 using CleanReader.App.Pages;
@@ -94,6 +95,12 @@ namespace CleanReader.Tests
             Assert.Equal(
                 new[] { ("Rain and Snow", "A preface."), ("Chapter 1 Rain", "Part A\nIt rained."), ("第二章 雪", "Part B\n下雪了。") },
                 UiTest.Library.GetChapters(book.Id).Select(c => (c.Title, c.Content.ReplaceLineEndings("\n"))));
+
+            // A text saved as GBK is read as such.
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+            File.WriteAllBytes(UiTest.AppToolkit.PickedFile, Encoding.GetEncoding("GBK").GetBytes(SampleText));
+            await ViewModel.ImportLocalBookCommand.Execute();
+            Assert.Equal(new[] { ("Rain and Snow", 9), ("Chapter 1 Rain", 14), ("第二章 雪", 9) }, SplitList());
         }
 
         [Fact]
@@ -119,6 +126,17 @@ namespace CleanReader.Tests
                 Assert.False(string.IsNullOrEmpty(ViewModel.ExceptionMessage));
                 Assert.Equal(ViewModel.ExceptionMessage, infoBar.Message);
                 Assert.Equal(new[] { ("Rain and Snow", 21), ("Part A", 13), ("Part B", 4) }, SplitList());
+
+                // Closed by hand, the bar opens again for the next error.
+                infoBar.IsOpen = false;
+                Raise(dialog, "OnRegexBoxQuerySubmitted", regexBox, null);
+                Assert.True(infoBar.IsOpen);
+
+                // Import waits for a split under way.
+                Assert.True(dialog.IsPrimaryButtonEnabled);
+                ViewModel.IsSpliting = true;
+                Assert.False(dialog.IsPrimaryButtonEnabled);
+                ViewModel.IsSpliting = false;
                 return false;
             };
 

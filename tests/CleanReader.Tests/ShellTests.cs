@@ -1,3 +1,4 @@
+using System.Reactive.Linq;
 using System.Threading.Tasks;
 using CleanReader.App.Pages;
 using CleanReader.App.Controls;
@@ -9,6 +10,7 @@ using CleanReader.Services.Novel;
 using CleanReader.Toolkit.Interfaces;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
+using ReactiveUI;
 using Xunit;
 
 namespace CleanReader.Tests
@@ -56,6 +58,14 @@ namespace CleanReader.Tests
 
             Assert.Equal(ContentDialogResult.Primary, await confirmed);
             Assert.Equal(ContentDialogResult.None, await cancelled);
+
+            // A primary command that can't run now leaves the dialog open.
+            var busy = UiTest.Bind(new ConfirmDialog { PrimaryButtonCommand = ReactiveCommand.Create(() => { }, Observable.Return(false)) });
+            var waiting = shell.ShowDialogAsync(busy);
+            UiTest.Click(UiTest.Find<Button>(shell, "DialogPrimaryButton"));
+            Assert.False(waiting.IsCompleted);
+            UiTest.Click(UiTest.Find<Button>(shell, "DialogCloseButton"));
+            Assert.Equal(ContentDialogResult.None, await waiting);
         }
     
         [Fact]

@@ -85,8 +85,10 @@ namespace CleanReader.App.Pages
         private void OnDialogPrimaryButtonClick(object sender, RoutedEventArgs e)
         {
             var command = _dialog?.PrimaryButtonCommand;
-            if (command?.CanExecute(null) ?? false)
-                command.Execute(null);
+            // A command that can't run now (its last run is still going) keeps the dialog open, as nothing was done.
+            if (command != null && !command.CanExecute(null))
+                return;
+            command?.Execute(null);
             CloseDialog(ContentDialogResult.Primary);
         }
 
