@@ -1,4 +1,6 @@
+using System;
 using CleanReader.App.Pages;
+using CleanReader.ViewModels.Desktop;
 using Microsoft.UI.Xaml;
 
 namespace CleanReader.App
@@ -11,6 +13,12 @@ namespace CleanReader.App
         public MainWindow()
         {
             InitializeComponent();
+            // Closing the window while reading records the reading time, as Back does.
+            Closed += (_, _) =>
+            {
+                if (ReaderViewModel.Instance.CurrentBook != null)
+                    ReaderViewModel.Instance.BackCommand.Execute().Subscribe();
+            };
         }
 
         /// <summary>

@@ -190,10 +190,12 @@ namespace CleanReader.Tests
             Assert.True((bool)updateSpread.Invoke(page, new object[] { 1000d }));
             Assert.Equal(new GridLength(1, GridUnitType.Star), column.Width);
             Assert.Same(UiTest.Find<RichTextBlockOverflow>(page, "OverflowBlock"), content.OverflowContentTarget);
+            Assert.Equal(ScrollBarVisibility.Disabled, UiTest.Find<ScrollViewer>(page, "ReadingScroller").VerticalScrollBarVisibility);
 
             Assert.False((bool)updateSpread.Invoke(page, new object[] { 999d }));
             Assert.Equal(0, column.Width.Value);
             Assert.Null(content.OverflowContentTarget);
+            Assert.Equal(ScrollBarVisibility.Auto, UiTest.Find<ScrollViewer>(page, "ReadingScroller").VerticalScrollBarVisibility);
         }
 
         /// <summary>

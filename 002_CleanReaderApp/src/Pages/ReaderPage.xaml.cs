@@ -19,13 +19,15 @@ namespace CleanReader.App.Pages
         }
 
         /// <summary>
-        /// Flows the text into a second column when the area is at least the spread width; true when it does.
+        /// Flows the text into a second column when the area is at least the spread width, else lets the one column scroll;
+        /// true when it flows.
         /// </summary>
         internal bool UpdateSpread(double width)
         {
             var isSpread = width >= SettingsPageViewModel.Instance.SpreadMinWidth;
             SpreadColumn.Width = new GridLength(isSpread ? 1 : 0, GridUnitType.Star);
             ContentBlock.OverflowContentTarget = isSpread ? OverflowBlock : null;
+            ReadingScroller.VerticalScrollBarVisibility = isSpread ? ScrollBarVisibility.Disabled : ScrollBarVisibility.Auto;
             return isSpread;
         }
 
