@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Net.Http;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
@@ -141,7 +140,7 @@ namespace CleanReader.ViewModels.Desktop
                 else if (isFirst)
                     ShowError(StringResources.SearchResultIsEmpty);
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException)
+            catch (Exception e) when (LibraryViewModel.IsSiteError(e))
             {
                 if (version == _loadVersion && source == SelectedBookSource)
                     ShowError($"{StringResources.LoadBookFailed} {e.Message}");

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Net.Http;
 using System.Reactive;
 using System.Threading.Tasks;
 using CleanReader.Models.App;
@@ -176,7 +175,7 @@ namespace CleanReader.ViewModels.Desktop
                     OnlineSearchBooks.Add(new OnlineBookViewModel(book, source));
                 IsOnlineSearchEmptyShown = books.Count == 0;
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException)
+            catch (Exception e) when (IsSiteError(e))
             {
                 ExceptionMessage = e.Message;
                 IsShowException = true;
@@ -239,7 +238,7 @@ namespace CleanReader.ViewModels.Desktop
                 });
                 ReloadBooks();
             }
-            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException)
+            catch (Exception e) when (IsSiteError(e))
             {
                 ExceptionMessage = e.Message;
                 IsShowException = true;

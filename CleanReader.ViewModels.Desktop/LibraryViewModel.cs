@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Net.Http;
 using System.Reactive;
 using System.Threading.Tasks;
 using CleanReader.Models.App;
@@ -166,6 +167,12 @@ namespace CleanReader.ViewModels.Desktop
 
         private static bool IsFileSystemError(Exception e)
             => e is IOException || e is UnauthorizedAccessException || e is SqliteException;
+
+        /// <summary>
+        /// True for what a site, its address or its page's charset can throw; such errors are shown, not thrown.
+        /// </summary>
+        internal static bool IsSiteError(Exception e)
+            => e is HttpRequestException || e is TaskCanceledException || e is UriFormatException || e is InvalidOperationException || e is NotSupportedException;
 
         private async Task ChooseLibraryAsync()
         {
