@@ -28,7 +28,7 @@ public sealed partial class LibrarySettingItem : UserControl
     /// </summary>
     private async void OnCardClickAsync(object sender, RoutedEventArgs e)
     {
-        var res = await Windows.System.Launcher.LaunchFolderPathAsync(
+        await Windows.System.Launcher.LaunchFolderPathAsync(
             _viewModel.LibraryPath
         );
     }
